@@ -24,7 +24,7 @@ namespace launcher
                 }
                 catch (Exception e)
                 {
-                    Console.WriteLine("Please make sure the Aimline Config Tool is installed in C:\\Program Files (x86)\\PelneTor\\Aimline\\Aimline.exe");
+                    Console.WriteLine("Please make sure the Aimline Config Tool is installed in C:\\Program Files (x86)\\AtlasIED\\Aimline\\Aimline.exe");
                     // Keeps the console open so the message can be read.
                     Console.ReadKey();
                 }
