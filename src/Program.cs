@@ -22,7 +22,7 @@ namespace launcher
                     // successful start.
                     anc.Start();
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
                     Console.WriteLine("Please make sure the Aimline Config Tool is installed in C:\\Program Files (x86)\\AtlasIED\\Aimline\\Aimline.exe");
                     // Keeps the console open so the message can be read.
